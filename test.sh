@@ -3,4 +3,5 @@ root=$PWD
 cd "$(mktemp -d)"
 dotnet run "$root/example.cs" a@x.io b@x.io Hello
 grep -q '^Subject: Hello' *.eml
-echo '1 passed, 0 failed'
+grep -qa 'Name="en.json"' "$root"/src/bin/*/*/*.dll
+echo '2 passed, 0 failed'
